@@ -10,8 +10,12 @@ using Object = UnityEngine.Object;
 
 namespace SymeVex.Mateb_Deck_Steir_SD;
 
+[BepInPlugin("SymeVex.Mateb_Deck_Steir_SD", "Mateb_Deck_Steir_SD", "1.0.0")]
 public partial class Mateb_Deck_Steir_SDPlugin : BaseUnityPlugin
 {
+	internal static string BasePath;
+	internal new static ManualLogSource Logger;
+
 	static Mateb_Deck_Steir_SDPlugin()
 	{
 		// Folder holding this plugin's DLL; the item's asset files are registered from here.
