@@ -32,6 +32,6 @@ public partial class Mateb_Deck_Steir_SDPlugin : BaseUnityPlugin
 	{
 		Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "SymeVex.Mateb_Deck_Steir_SD");
 		// Registers the "mateb deck-steir sd" assets found in BasePath.
-		global::OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "SymeVex.Mateb_Deck_Steir_SD", "", "", "mateb deck-steir sd", "");
+		OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "SymeVex.Mateb_Deck_Steir_SD", "", "", "mateb deck-steir sd", "");
 	}
 }
